@@ -1,0 +1,14 @@
+using System;
+using LanraBex.Model;
+using LanraBex.Common;
+
+namespace BizPortal.Entity
+{
+    /// <summary>
+    /// Articles keyed by ArticleId.
+    /// </summary>
+    [Serializable]
+    public class ArticleList: EntityCollectionBase<Int32, Article>
+    {
+    }
+}

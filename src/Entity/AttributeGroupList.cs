@@ -1,0 +1,14 @@
+using System;
+using LanraBex.Model;
+using LanraBex.Common;
+
+namespace BizPortal.Entity
+{
+    /// <summary>
+    /// Attribute groups keyed by AttributeGroupId.
+    /// </summary>
+    [Serializable]
+    public class AttributeGroupList: EntityCollectionBase<Int32, AttributeGroup>
+    {
+    }
+}

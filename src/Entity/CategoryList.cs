@@ -1,0 +1,14 @@
+using System;
+using LanraBex.Model;
+using LanraBex.Common;
+
+namespace BizPortal.Entity
+{
+    /// <summary>
+    /// Categories keyed by the UrlName string, not by the numeric id.
+    /// </summary>
+    [Serializable]
+    public class CategoryList: EntityCollectionBase<String, Category>
+    {
+    }
+}

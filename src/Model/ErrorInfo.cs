@@ -1,0 +1,341 @@
+using SleepingTiger.Context;
+using BizPortal.Lang;
+
+namespace BizPortal.Model {
+    public class ActionFailedError : ErrorInfo {
+        public ActionFailedError() {
+        }
+
+        public ActionFailedError(string errorMsg) {
+            _errorMessage = errorMsg;
+        }
+
+        /// <summary>
+        /// 503 is shared by ActionFailedError and every FailedTo error, so the code alone does not
+        /// tell them apart; use the type or the text.
+        /// </summary>
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        /// <summary>
+        /// The localized message is fetched on the first read of Text and cached in this field, so
+        /// later reads return that first text even if the language changes.
+        /// </summary>
+        private string _errorMessage;
+        public override string Text {
+            get {
+                // A null or empty message passed to the constructor falls back to the
+                // ActionFailedError resource text.
+                if (string.IsNullOrEmpty(_errorMessage))
+                    _errorMessage = LangRes.Get3("ActionFailedError");
+                return _errorMessage;
+            }
+        }
+    }
+
+    public class EmptyAccountError : ErrorInfo {
+        public override int ErrorCode {
+            // All the Empty errors, NoSelectedItemsError and OperateTooFastError report 404, so
+            // ErrorCode groups them without naming the empty field.
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyAccountError"); }
+        }
+    }
+
+    public class EmptyAuthorNameError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyAuthorNameError"); }
+        }
+    }
+
+    public class EmptyContentError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyContentError"); }
+        }
+    }
+
+    public class EmptyEmailError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyEmailError"); }
+        }
+    }
+
+    public class EmptyImageError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyImageError"); }
+        }
+    }
+
+    public class EmptyLinkError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyLinkError"); }
+        }
+    }
+
+    public class EmptyNameError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyNameError"); }
+        }
+    }
+
+    public class EmptyTitleError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyTitleError"); }
+        }
+    }
+
+    public class EmptyUrlNameError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("EmptyUrlNameError"); }
+        }
+    }
+
+    public class ExistsUrlNameError : ErrorInfo {
+        /// <summary>
+        /// Null when the parameterless constructor is used, in which case string.Format puts
+        /// nothing in the {0} slot.
+        /// </summary>
+        private string _text;
+        public ExistsUrlNameError() {
+        }
+
+        public ExistsUrlNameError(string text) {
+            _text = text;
+        }
+
+        public override int ErrorCode {
+            get { return 314; }
+        }
+
+        public override string Text {
+            // The resource text is used as a format string with _text as its one argument; braces
+            // in the translated text that are not a valid placeholder make string.Format throw a
+            // FormatException.
+            get { return string.Format(LangRes.Get3("ExistsUrlNameError"), _text); }
+        }
+    }
+
+    public class IllegalEmailFormatError : ErrorInfo {
+        public override int ErrorCode {
+            // The Illegal format errors and IncludeSpecialCharsError share 500, so a caller
+            // checking for 500 catches all five.
+            get { return 500; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IllegalEmailFormatError"); }
+        }
+    }
+
+    public class IllegalFormatError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 500; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IllegalFormatError"); }
+        }
+    }
+
+    public class IllegalUrlFormatError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 500; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IllegalUrlFormatError"); }
+        }
+    }
+
+    public class IllegalUrlNameFormatError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 500; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IllegalUrlNameFormatError"); }
+        }
+    }
+
+    public class IncludeSpecialCharsError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 500; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IncludeSpecialCharsError"); }
+        }
+    }
+    public class IncorrectPassportError : ErrorInfo {
+        public override int ErrorCode {
+            // Both credential errors report 403.
+            get { return 403; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IncorrectPassportError"); }
+        }
+    }
+    public class IncorrectPasswordError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 403; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("IncorrectPasswordError"); }
+        }
+    }
+
+    public class NoSelectedItemsError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("NoSelectedItemsError"); }
+        }
+    }
+
+    public class OperateTooFastError : ErrorInfo {
+        public override int ErrorCode {
+            get { return 404; }
+        }
+
+        public override string Text {
+            get { return LangRes.Get3("OperateTooFastError"); }
+        }
+    }
+
+    public class FailedToAddError : ErrorInfo {
+        public FailedToAddError() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            // The FailedTo errors get their text through LangRes.Text3 rather than the Get3 used
+            // above; do not switch one for the other without checking what each returns.
+            get { return LangRes.Text3("FailedToAddError"); }
+        }
+    }
+
+    public class FailedToEditError : ErrorInfo {
+        public FailedToEditError() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            get { return LangRes.Text3("FailedToEditError"); }
+        }
+    }
+
+    public class FailedToUpdateError : ErrorInfo {
+        public FailedToUpdateError() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            get { return LangRes.Text3("FailedToUpdateError"); }
+        }
+    }
+
+    public class FailedToDeleteError : ErrorInfo {
+        public FailedToDeleteError() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            get { return LangRes.Text3("FailedToDeleteError"); }
+        }
+    }
+
+    public class FailedToUploadError : ErrorInfo {
+        public FailedToUploadError() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            get { return LangRes.Text3("FailedToUploadError"); }
+        }
+    }
+
+    /// <summary>
+    /// The Product and LanternSlide upload errors keep code 503 like the general upload failure and
+    /// differ only by their resource key.
+    /// </summary>
+    public class FailedToUploadNotExistsProduct : ErrorInfo {
+        public FailedToUploadNotExistsProduct() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            get { return LangRes.Text3("FailedToUploadNotExistsProduct"); }
+        }
+    }
+
+    public class FailedToUploadNotExistsLanternSlide : ErrorInfo {
+        public FailedToUploadNotExistsLanternSlide() {
+        }
+
+        public override int ErrorCode {
+            get { return 503; }
+        }
+
+        public override string Text {
+            get { return LangRes.Text3("FailedToUploadNotExistsLanternSlide"); }
+        }
+    }
+}
