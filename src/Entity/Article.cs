@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using LanraBex.Model;
-using LanraBex.Common;
-using LanraBex.DataAccess;
+using SleepingTiger.Model;
+using SleepingTiger.Common;
+using SleepingTiger.DataAccess;
 using BizPortal.Common;
 
 namespace BizPortal.Entity

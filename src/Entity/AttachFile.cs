@@ -1,6 +1,6 @@
 using System;
-using LanraBex.Model;
-using LanraBex.Common;
+using SleepingTiger.Model;
+using SleepingTiger.Common;
 using System.IO;
 using BizPortal.Common;
 

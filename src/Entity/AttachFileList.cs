@@ -1,6 +1,6 @@
 using System;
-using LanraBex.Model;
-using LanraBex.Common;
+using SleepingTiger.Model;
+using SleepingTiger.Common;
 
 namespace BizPortal.Entity
 {

@@ -1,5 +1,5 @@
 using System;
-using LanraBex.Model;
+using SleepingTiger.Model;
 
 namespace BizPortal.Entity
 {

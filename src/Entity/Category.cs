@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using LanraBex.Model;
-using LanraBex.Common;
+using SleepingTiger.Model;
+using SleepingTiger.Common;
 
 namespace BizPortal.Entity
 {

@@ -251,9 +251,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            // The FailedTo errors get their text through LangRes.Text3 rather than the Get3 used
-            // above; do not switch one for the other without checking what each returns.
-            get { return LangRes.Text3("FailedToAddError"); }
+            get { return LangRes.Get3("FailedToAddError"); }
         }
     }
 
@@ -266,7 +264,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Text3("FailedToEditError"); }
+            get { return LangRes.Get3("FailedToEditError"); }
         }
     }
 
@@ -279,7 +277,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Text3("FailedToUpdateError"); }
+            get { return LangRes.Get3("FailedToUpdateError"); }
         }
     }
 
@@ -292,7 +290,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Text3("FailedToDeleteError"); }
+            get { return LangRes.Get3("FailedToDeleteError"); }
         }
     }
 
@@ -305,7 +303,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Text3("FailedToUploadError"); }
+            get { return LangRes.Get3("FailedToUploadError"); }
         }
     }
 
@@ -322,7 +320,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Text3("FailedToUploadNotExistsProduct"); }
+            get { return LangRes.Get3("FailedToUploadNotExistsProduct"); }
         }
     }
 
@@ -335,7 +333,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Text3("FailedToUploadNotExistsLanternSlide"); }
+            get { return LangRes.Get3("FailedToUploadNotExistsLanternSlide"); }
         }
     }
 }
