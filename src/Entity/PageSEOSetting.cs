@@ -49,11 +49,6 @@ namespace BizPortal.Entity
         private string _topicDetailPageSEOTitle = "{0} - {1}";
         private string _topicDetailPageSEOKeywords;
         private string _topicDetailPageSEODescription;
-        /// <summary>
-        /// A new instance returns "Message Board - {0}" because of this initializer. The getter's
-        /// "{0} - {1}" fallback is used only after the property is explicitly set to null, so the
-        /// two defaults differ in placeholder count.
-        /// </summary>
         private string _messageBoardPageSEOTitle = "Message Board - {0}";
         #endregion 
 
@@ -412,10 +407,7 @@ namespace BizPortal.Entity
         [XJSONColumn()]
         public string MessageBoardPageSEOTitle
         {
-            // The fallback expects two format arguments, but the initial value expects one.
-            // Callers formatting this string must supply at least two arguments to cover both
-            // cases.
-            get { return _messageBoardPageSEOTitle == null ? "{0} - {1}" : _messageBoardPageSEOTitle; }
+            get { return _messageBoardPageSEOTitle == null ? "Message Board - {0}" : _messageBoardPageSEOTitle; }
             set { _messageBoardPageSEOTitle = value; }
         }
         #endregion

@@ -218,9 +218,8 @@ namespace BizPortal.Entity
         /// <param name="xReader">XDataReader</param>
         public override void SetProperty(DataReaderWrap xReader)
         {
-            // The literal 0 converts implicitly to the DataReaderFields enum. Detail is loaded
-            // here only when that value equals DataReaderFields.None.
-            SetProperty(xReader, 0);
+            // The single-argument load reads every column, including Detail.
+            SetProperty(xReader, DataReaderFields.All);
         }
 
         /// <summary>
@@ -245,10 +244,10 @@ namespace BizPortal.Entity
             EnableComment = xReader.Get<bool>("EnableComment");
             TotalComment = xReader.Get<int>("TotalComment");
             Brief = xReader.Get<string>("Brief");
-            // Detail is read only for DataReaderFields.None. For any other field selection it
+            // Detail is read only for DataReaderFields.All. For any other field selection it
             // stays null, so list queries need not return the Detail column. Detail is also marked
             // IsDetail in its column attribute.
-            if (fields == DataReaderFields.None)
+            if (fields == DataReaderFields.All)
             {
                 Detail = xReader.Get<string>("Detail");
             }

@@ -45,6 +45,27 @@ namespace BizPortal.Tests
         }
 
         [Fact]
+        public void ProductReadsDetailOnlyForAll()
+        {
+            object[] row = { "ProductId", 21, "Name", "Pump", "CategoryId", 1, "Level2CategoryId", 3,
+                "Thumb", "t.jpg", "Logo", "l.jpg", "CreateTime", Created, "PublicTime", Created, "UpdateTime", Created,
+                "Recommend", true, "EnableComment", false, "TotalComment", 0, "Brief", "Quiet", "Detail", "<p>Specs</p>" };
+            Assert.Equal("<p>Specs</p>", new Product(Rows.One(row), DataReaderFields.All).Detail);
+            Assert.Equal("<p>Specs</p>", new Product(Rows.One(row)).Detail);
+            Product listed = new Product(Rows.One(row), DataReaderFields.None);
+            Assert.Equal("Pump", listed.Name);
+            Assert.Null(listed.Detail);
+        }
+
+        [Fact]
+        public void MessageBoardTitleFallsBackToItsInitialValue()
+        {
+            PageSEOSetting setting = new PageSEOSetting();
+            setting.MessageBoardPageSEOTitle = null;
+            Assert.Equal("Message Board - Acme", string.Format(setting.MessageBoardPageSEOTitle, "Acme"));
+        }
+
+        [Fact]
         public void ByteColumnsBecomeEnumsAndDBNullGivesDefault()
         {
             Comment comment = new Comment(Rows.One("CommentId", 3, "Content", "Nice", "ReplyContent", DBNull.Value,
