@@ -36,15 +36,13 @@ namespace BizPortal.Entity
 
 		
         /// <summary>
-        /// Also starts as an empty string, and it is marked for both storage and JSON output like
-        /// Account.
+        /// Also starts as an empty string. It is stored like Account, but kept out of JSON output.
         /// </summary>
         private string _password = "";
         ///<summary>
         /// 密码
         /// </summary>
 		[XDataColumn]
-		[XJSONColumn]
         public string Password
         {
             get { return _password; }

@@ -28,11 +28,10 @@ namespace BizPortal.Entity
         /// <summary>
         /// 密码
         /// </summary>
-        [XJSONColumn]
         public string Password { get { return _password; } set { _password = value; } }
         
         /// <summary>
-        /// Not marked XJSONColumn, so it is left out of JSON output, unlike Account and Password.
+        /// Not marked XJSONColumn, so it is left out of JSON output like Password.
         /// </summary>
         private string _authString;
         

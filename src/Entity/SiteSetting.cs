@@ -9,8 +9,9 @@ namespace BizPortal.Entity {
     [Serializable]
     public class SiteSetting : Setting {
         /// <summary>
-        /// Every setting here carries both XJSON and XData, so each one is written to JSON and to
-        /// the stored setting data; dropping either attribute drops the field from that side only.
+        /// Every setting here but SmtpPassword carries both XJSON and XData, so each one is written
+        /// to JSON and to the stored setting data; dropping either attribute drops the field from
+        /// that side only.
         /// </summary>
         private string _site_name;
         [XJSON, XData]
@@ -118,11 +119,10 @@ namespace BizPortal.Entity {
         }
 
         /// <summary>
-        /// Tagged like the other settings, so the password is serialized to JSON along with the
-        /// rest of this object.
+        /// Stored like the other settings, but not tagged XJSON, so the password stays out of JSON.
         /// </summary>
         private string _smtpPassword;
-        [XData, XJSON]
+        [XData]
         public string SmtpPassword {
             get { return this._smtpPassword; }
             set { this._smtpPassword = value; }

@@ -19,8 +19,22 @@ namespace BizPortal.Tests
             Manager manager = new Manager { Account = "admin", Password = "secret", AuthString = "token" };
             json = JsonDocument.Parse(JsonHelper.ToJSON(manager)).RootElement;
             Assert.Equal("admin", json.GetProperty("Account").GetString());
-            Assert.Equal("secret", json.GetProperty("Password").GetString());
+            Assert.False(json.TryGetProperty("Password", out _));
             Assert.False(json.TryGetProperty("AuthString", out _));
+        }
+
+        [Fact]
+        public void PasswordsStayOutOfSettingsJson()
+        {
+            AdminSetting admin = new AdminSetting { Account = "admin", Password = "secret" };
+            JsonElement json = JsonDocument.Parse(JsonHelper.ToJSON(admin)).RootElement;
+            Assert.Equal("admin", json.GetProperty("Account").GetString());
+            Assert.False(json.TryGetProperty("Password", out _));
+
+            SiteSetting site = new SiteSetting { SmtpAccount = "mailer", SmtpPassword = "secret" };
+            json = JsonDocument.Parse(JsonHelper.ToJSON(site)).RootElement;
+            Assert.Equal("mailer", json.GetProperty("SmtpAccount").GetString());
+            Assert.False(json.TryGetProperty("SmtpPassword", out _));
         }
     }
 }
