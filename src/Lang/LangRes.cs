@@ -13,7 +13,7 @@ namespace BizPortal.Lang
         /// <summary>
         /// The text of a key in the current UI culture; null for an unknown key.
         /// </summary>
-        public static string Get3(string key)
+        public static string Get(string key)
         {
             return _resources.GetString(key, CultureInfo.CurrentUICulture);
         }

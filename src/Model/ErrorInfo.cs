@@ -28,7 +28,7 @@ namespace BizPortal.Model {
                 // A null or empty message passed to the constructor falls back to the
                 // ActionFailedError resource text.
                 if (string.IsNullOrEmpty(_errorMessage))
-                    _errorMessage = LangRes.Get3("ActionFailedError");
+                    _errorMessage = LangRes.Get("ActionFailedError");
                 return _errorMessage;
             }
         }
@@ -42,7 +42,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyAccountError"); }
+            get { return LangRes.Get("EmptyAccountError"); }
         }
     }
 
@@ -52,7 +52,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyAuthorNameError"); }
+            get { return LangRes.Get("EmptyAuthorNameError"); }
         }
     }
 
@@ -62,7 +62,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyContentError"); }
+            get { return LangRes.Get("EmptyContentError"); }
         }
     }
 
@@ -72,7 +72,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyEmailError"); }
+            get { return LangRes.Get("EmptyEmailError"); }
         }
     }
 
@@ -82,7 +82,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyImageError"); }
+            get { return LangRes.Get("EmptyImageError"); }
         }
     }
 
@@ -92,7 +92,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyLinkError"); }
+            get { return LangRes.Get("EmptyLinkError"); }
         }
     }
 
@@ -102,7 +102,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyNameError"); }
+            get { return LangRes.Get("EmptyNameError"); }
         }
     }
 
@@ -112,7 +112,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyTitleError"); }
+            get { return LangRes.Get("EmptyTitleError"); }
         }
     }
 
@@ -122,7 +122,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("EmptyUrlNameError"); }
+            get { return LangRes.Get("EmptyUrlNameError"); }
         }
     }
 
@@ -147,7 +147,7 @@ namespace BizPortal.Model {
             // The resource text is used as a format string with _text as its one argument; braces
             // in the translated text that are not a valid placeholder make string.Format throw a
             // FormatException.
-            get { return string.Format(LangRes.Get3("ExistsUrlNameError"), _text); }
+            get { return string.Format(LangRes.Get("ExistsUrlNameError"), _text); }
         }
     }
 
@@ -159,7 +159,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IllegalEmailFormatError"); }
+            get { return LangRes.Get("IllegalEmailFormatError"); }
         }
     }
 
@@ -169,7 +169,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IllegalFormatError"); }
+            get { return LangRes.Get("IllegalFormatError"); }
         }
     }
 
@@ -179,7 +179,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IllegalUrlFormatError"); }
+            get { return LangRes.Get("IllegalUrlFormatError"); }
         }
     }
 
@@ -189,7 +189,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IllegalUrlNameFormatError"); }
+            get { return LangRes.Get("IllegalUrlNameFormatError"); }
         }
     }
 
@@ -199,7 +199,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IncludeSpecialCharsError"); }
+            get { return LangRes.Get("IncludeSpecialCharsError"); }
         }
     }
     public class IncorrectPassportError : ErrorInfo {
@@ -209,7 +209,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IncorrectPassportError"); }
+            get { return LangRes.Get("IncorrectPassportError"); }
         }
     }
     public class IncorrectPasswordError : ErrorInfo {
@@ -218,7 +218,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("IncorrectPasswordError"); }
+            get { return LangRes.Get("IncorrectPasswordError"); }
         }
     }
 
@@ -228,7 +228,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("NoSelectedItemsError"); }
+            get { return LangRes.Get("NoSelectedItemsError"); }
         }
     }
 
@@ -238,7 +238,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("OperateTooFastError"); }
+            get { return LangRes.Get("OperateTooFastError"); }
         }
     }
 
@@ -251,7 +251,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToAddError"); }
+            get { return LangRes.Get("FailedToAddError"); }
         }
     }
 
@@ -264,7 +264,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToEditError"); }
+            get { return LangRes.Get("FailedToEditError"); }
         }
     }
 
@@ -277,7 +277,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToUpdateError"); }
+            get { return LangRes.Get("FailedToUpdateError"); }
         }
     }
 
@@ -290,7 +290,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToDeleteError"); }
+            get { return LangRes.Get("FailedToDeleteError"); }
         }
     }
 
@@ -303,7 +303,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToUploadError"); }
+            get { return LangRes.Get("FailedToUploadError"); }
         }
     }
 
@@ -320,7 +320,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToUploadNotExistsProduct"); }
+            get { return LangRes.Get("FailedToUploadNotExistsProduct"); }
         }
     }
 
@@ -333,7 +333,7 @@ namespace BizPortal.Model {
         }
 
         public override string Text {
-            get { return LangRes.Get3("FailedToUploadNotExistsLanternSlide"); }
+            get { return LangRes.Get("FailedToUploadNotExistsLanternSlide"); }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace BizPortal.Model
         }
         public override string Text {
             get { 
-                return LangRes.Get3("FailedToSendEmailError");
+                return LangRes.Get("FailedToSendEmailError");
             }
         }
     }
