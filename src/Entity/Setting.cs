@@ -73,9 +73,7 @@ namespace BizPortal.Entity
 
         public override void SetProperty(DataReaderWrap xReader)
         {
-            // The value is read as Int32 and then passed through Convert.ToInt32 again, so the
-            // result is the same int.
-            SettingId = Convert.ToInt32(xReader.Get<Int32>("SettingId"));
+            SettingId = xReader.Get<Int32>("SettingId");
             Name = xReader.Get<string>("Name");
             Type = xReader.Get<string>("Type");
             // Data is copied as the raw string. Nothing here parses it into the typed properties
