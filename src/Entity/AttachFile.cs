@@ -36,13 +36,13 @@ namespace BizPortal.Entity
         /// <summary>
         /// MD5
         /// </summary>
-        private string _mD5;
+        private string _md5;
         [XDataColumn(Column = "MD5")]
         [XJSONColumn]
         public string MD5
         {
-            get { return _mD5; }
-            set { _mD5 = value; }
+            get { return _md5; }
+            set { _md5 = value; }
         }
         /// <summary>
         /// Size
@@ -196,11 +196,11 @@ namespace BizPortal.Entity
         /// Upload-only data that has no column mapping. The entity does not close or dispose this
         /// stream.
         /// </summary>
-        private Stream _fileStram;
+        private Stream _fileStream;
         public Stream FileStream
         {
-            get { return _fileStram; }
-            set { _fileStram = value; }
+            get { return _fileStream; }
+            set { _fileStream = value; }
         }
 
         private string _sourceFileName;
