@@ -71,14 +71,14 @@ namespace BizPortal.Entity {
         }
 
         /// <summary>
-        /// Identity = true appears only on the four long text columns, which are also the ones read
+        /// IsDetail = true appears only on the four long text columns, which are also the ones read
         /// only when all fields are requested.
         /// </summary>
         private string _keywords;
         /// <summary>
         /// 关键词(SEO优化,SearchEngineOptimization)
         /// </summary>
-        [XJSON,XData(Column = "Keywords", Identity = true)]
+        [XJSON,XData(Column = "Keywords", IsDetail = true)]
         public string Keywords {
             get { return this._keywords; }
             set { this._keywords = value; }
@@ -88,7 +88,7 @@ namespace BizPortal.Entity {
         /// <summary>
         /// 专题简介(SEO优化,SearchEngineOptimization)
         /// </summary>
-        [XJSON,XData(Column = "Description", Identity = true)]
+        [XJSON,XData(Column = "Description", IsDetail = true)]
         public string Description {
             get { return this._description; }
             set { this._description = value; }
@@ -118,7 +118,7 @@ namespace BizPortal.Entity {
         /// <summary>
         /// 正文内容
         /// </summary>
-        [XJSON, XData(Column = "Content", Identity = true)]
+        [XJSON, XData(Column = "Content", IsDetail = true)]
         public string Content {
             get { return _content; }
             set { _content = value; }
@@ -168,7 +168,7 @@ namespace BizPortal.Entity {
         /// <summary>
         /// 专题模型HTML代码
         /// </summary>
-        [XData(Column = "AppendCode", Identity = true), XJSON]
+        [XData(Column = "AppendCode", IsDetail = true), XJSON]
         public string AppendCode {
             get { return this._appendCode; }
             set { this._appendCode = value; }

@@ -39,13 +39,6 @@ namespace SleepingTiger.Model
             get { return _isDetail; }
             set { _isDetail = value; }
         }
-
-        private bool _identity;
-        public bool Identity
-        {
-            get { return _identity; }
-            set { _identity = value; }
-        }
     }
 
     /// <summary>
