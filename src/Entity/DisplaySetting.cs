@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using SleepingTiger.Common;
 using SleepingTiger.Model;
+using BizPortal.Common;
 
 namespace BizPortal.Entity
 {
@@ -13,7 +14,7 @@ namespace BizPortal.Entity
     public class DisplaySetting : Setting
     {
         #region Private
-        private string _skinDirectory = "Default";
+        private string _skinDirectory = Vars.DEFAULT_SKIN_DIR;
         private bool _openHomeSlider = true;
         private bool _customizeMainNavigation = true;
         private string _globalAppendCode;
